@@ -31,6 +31,10 @@ namespace WpfApplication1
                     {
                         PasId = i                 
                     }));
+                    foreach (var child in this.ChildData)
+                    {
+                        this._Model.Single(patient => patient.PasId == child.PasId).ChildModel.Add(child);
+                    }
                 }
 
                 return this._Model;
