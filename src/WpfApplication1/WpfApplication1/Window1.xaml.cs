@@ -1,9 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Collections.ObjectModel;
-using System.Windows.Controls;
 
 namespace WpfApplication1
 {
@@ -29,7 +27,7 @@ namespace WpfApplication1
                 {
                     this._Model = new ObservableCollection<ModelDataContract>(Enumerable.Range(0, 5).Select(i => new ModelDataContract
                     {
-                        PasId = i                 
+                        PasId = i
                     }));
                     foreach (var child in this.ChildData)
                     {
